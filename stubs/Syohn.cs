@@ -31,18 +31,19 @@ namespace clsSYOHN
             public int mintCOLONO, mintSIZENO, mintKISETU, mintPRES, mintNKUBN1, mintNKUBN2, mintPBAISU;
             public int mintKIKAKCD1, mintKIKAKCD2, mintKIKAKCD3, mintKIKAKCD4, mintKIKAKCD5, mintKIKAKCD6;
             public decimal mdecKUKIN1, mdecKUKIN2, mdecKUKIN3;
+            public int mintHINKUBN1;
             public int mintKAISYA, mintTENPO;
             public long mlngCD;
-            public int mintHINKUBN1, mintHINKUBN2;
+            public int mintHINKUBN2;
             public string mstrMEMO, mstrGAZOU;
             public int mintMENKUBN, mintFPOINT;
             public string mstrMemo2, mstrMemo3;
             public int mintDELDATE;
         }
 
-        private const int KEY = 54;
         private static readonly FieldInfo[] mfldData = typeof(Data).GetFields();
         private static readonly string[] mstrCol = mfldData.Select(f => f.Name.Substring(4)).ToArray();
+        private static readonly int KEY = Array.IndexOf(mstrCol, "KAISYA");
 
         public Data[] mudtSYOHN = new Data[1];
         public bool[] mbln有効 = Enumerable.Repeat(true, 102).ToArray();

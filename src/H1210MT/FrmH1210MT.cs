@@ -209,7 +209,6 @@ namespace H1210MT
                 return;
             }
             Fkey[n] = true;
-            Form frmActive = Form.ActiveForm;
             switch (n)
             {
                 case 1:
@@ -245,6 +244,14 @@ namespace H1210MT
                     Sub登録();
                     break;
             }
+        }
+
+        /// <summary>
+        /// ダイアログに離されたキーも次の押下で働くように
+        /// </summary>
+        private void FrmH1210MT_Deactivate(object sender, EventArgs e)
+        {
+            Array.Clear(Fkey, 0, Fkey.Length);
         }
 
         private void FrmH1210MT_KeyUp(object sender, KeyEventArgs e)

@@ -7,7 +7,7 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace H1210MT
 {
-    public partial class FrmH1210MT
+    public partial class FrmH1210MT : IMessageFilter
     {
         // Ｆキー番号（F1〜F12、Shift で +12）。値は SNAME のキー（酒級 4、単位 5）とバイト数（20）にも使う
         private const int F変更履歴 = 4;
@@ -49,6 +49,7 @@ namespace H1210MT
 
             this.pnl単税.Visible = ModH1210MT_Main.gintMultiTax == 0;
             this.pnlMulti.Visible = ModH1210MT_Main.gintMultiTax != 0;
+            Application.AddMessageFilter(this);
             SubgdtbCrssMall_Set();
             Fncコピー先店舗数(ModH1210MT_Main.gintTENPO);
             Sub画面_Clear();
@@ -65,6 +66,7 @@ namespace H1210MT
 
         private void frmH1210MT_FormClosed(object sender, FormClosedEventArgs e)
         {
+            Application.RemoveMessageFilter(this);
             ModH1210MT_Main.gobjCommDB.mcnnMate.Close();
         }
 
@@ -247,11 +249,15 @@ namespace H1210MT
         }
 
         /// <summary>
-        /// ダイアログに離されたキーも次の押下で働くように
+        /// ダイアログに離されたＦキーも次の押下で働くように、スレッドのキー離しをすべて見る
         /// </summary>
-        private void FrmH1210MT_Deactivate(object sender, EventArgs e)
+        public bool PreFilterMessage(ref Message m)
         {
-            Array.Clear(Fkey, 0, Fkey.Length);
+            if (m.Msg == 0x0101)
+            {
+                FrmH1210MT_KeyUp(this, new KeyEventArgs((Keys)(int)m.WParam | Control.ModifierKeys));
+            }
+            return false;
         }
 
         private void FrmH1210MT_KeyUp(object sender, KeyEventArgs e)

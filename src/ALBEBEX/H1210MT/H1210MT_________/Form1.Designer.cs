@@ -1910,7 +1910,6 @@ namespace H1210MT
             this.Controls.Add(this.flpHead);
             this.Controls.Add(this.lblFkey);
             this.KeyPreview = true;
-            this.Deactivate += new System.EventHandler(this.FrmH1210MT_Deactivate);
             this.Name = "FrmH1210MT";
             this.Text = "商品マスタメンテ";
         }

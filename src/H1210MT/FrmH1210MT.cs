@@ -304,7 +304,7 @@ namespace H1210MT
                     blnOK = ModH1210MT_Main.gudtTenpo[i].bln商品Get ? Fnc変更処理() : Fnc新規処理();
                     if (blnOK && !ModH1210MT_Main.gudtTenpo[i].bln発注get)
                     {
-                        blnOK = FncSyohnH_Insert();
+                        blnOK = FncSyohnH().FncSyohnH_Insert_Main();
                     }
                     blnOK = blnOK && FncEOSCD_Set();
                 }
@@ -428,111 +428,41 @@ namespace H1210MT
             d.mstrMemo3 = this.txtメモ3.Text;
         }
 
-        private bool Fnc新規処理()
-        {
-            bool Fnc新規処理 = true;
+        private bool Fnc新規処理() => Fnc商品書込(1);
 
-            var clsDf = ModH1210MT_Main.gobjSyohn;
-            clsDf.mintTenpo = ModH1210MT_Main.gintTENPO;
-            clsDf.mlngCd = ModH1210MT_Main.glngJAN;
-
-            if (clsDf.FncSyohn_Insert_Main())
-            {
-                if (!clsDf.FncSSyohn_Main(1))
-                {
-                    Fnc新規処理 = false;
-                }
-                if (ModH1210MT_Main.gintInI商品変更履歴 == 1 && !clsDf.FncSyohnPR_Main(1))
-                {
-                    Fnc新規処理 = false;
-                }
-            }
-            else
-            {
-                Fnc新規処理 = false;
-            }
-
-            clsDf = null;
-
-            return Fnc新規処理;
-        }
-
-        private bool Fnc変更処理()
-        {
-            bool Fnc変更処理 = true;
-
-            var clsDf = ModH1210MT_Main.gobjSyohn;
-            clsDf.mintTenpo = ModH1210MT_Main.gintTENPO;
-            clsDf.mlngCd = ModH1210MT_Main.glngJAN;
-
-            if (clsDf.FncSyohn_Update_Main())
-            {
-                if (!clsDf.FncSSyohn_Main(2))
-                {
-                    Fnc変更処理 = false;
-                }
-                if (ModH1210MT_Main.gintInI商品変更履歴 == 1 && !clsDf.FncSyohnPR_Main(2))
-                {
-                    Fnc変更処理 = false;
-                }
-            }
-            else
-            {
-                Fnc変更処理 = false;
-            }
-
-            clsDf = null;
-
-            return Fnc変更処理;
-        }
+        private bool Fnc変更処理() => Fnc商品書込(2);
 
         private bool Fnc削除処理()
         {
-            bool Fnc削除処理 = true;
+            ModH1210MT_Main.gobjSyohn.mudtSYOHN[0].mintDELDATE = Conversions.ToInteger(Strings.Format(DateAndTime.Now, "yyyyMMdd"));
+            return Fnc商品書込(3) && FncSyohnH().FncSyohnH_Delete();
+        }
 
+        /// <summary>
+        /// 自店の商品を書き込み、送信用商品と（設定があれば）変更履歴を残す（1 新規、2 変更、3 削除）
+        /// </summary>
+        private bool Fnc商品書込(int intKubn)
+        {
             var clsDf = ModH1210MT_Main.gobjSyohn;
             clsDf.mintTenpo = ModH1210MT_Main.gintTENPO;
             clsDf.mlngCd = ModH1210MT_Main.glngJAN;
 
-            clsDf.mudtSYOHN[0].mintDELDATE = Conversions.ToInteger(Strings.Format(DateAndTime.Now, "yyyyMMdd"));
-            if (clsDf.FncSyohn_Update_Main() && clsDf.FncSSyohn_Main(3))
-            {
-                if (ModH1210MT_Main.gintInI商品変更履歴 == 1 && !clsDf.FncSyohnPR_Main(3))
-                {
-                    Fnc削除処理 = false;
-                }
-            }
-            else
-            {
-                Fnc削除処理 = false;
-            }
-
-            var clsDfH = ModH1210MT_Main.gobjSyohn_h;
-            clsDfH.sub発注商品_Clear_All();
-            clsDfH.mudtSYOHN_H[0].mintKAISYA = ModH1210MT_Main.gintIni会社;
-            clsDfH.mintTenpo = ModH1210MT_Main.gintTENPO;
-            clsDfH.mlngCd = ModH1210MT_Main.glngJAN;
-            if (Fnc削除処理 && !clsDfH.FncSyohnH_Delete())
-            {
-                Fnc削除処理 = false;
-            }
-
-            clsDf = null;
-
-            return Fnc削除処理;
+            return (intKubn == 1 ? clsDf.FncSyohn_Insert_Main() : clsDf.FncSyohn_Update_Main())
+                && clsDf.FncSSyohn_Main(intKubn)
+                && (ModH1210MT_Main.gintInI商品変更履歴 != 1 || clsDf.FncSyohnPR_Main(intKubn));
         }
 
         /// <summary>
-        /// 発注商品の追加
+        /// 処理中の店舗・商品の発注商品
         /// </summary>
-        private bool FncSyohnH_Insert()
+        private clsSYOHN_H.mclsSYOHN_H FncSyohnH()
         {
             var clsDfH = ModH1210MT_Main.gobjSyohn_h;
             clsDfH.sub発注商品_Clear_All();
             clsDfH.mudtSYOHN_H[0].mintKAISYA = ModH1210MT_Main.gintIni会社;
             clsDfH.mintTenpo = ModH1210MT_Main.gintTENPO;
             clsDfH.mlngCd = ModH1210MT_Main.glngJAN;
-            return clsDfH.FncSyohnH_Insert_Main();
+            return clsDfH;
         }
 
         /// <summary>

@@ -43,6 +43,18 @@ namespace GrapeCity.Win.MultiRow
         public ShortcutKeyManager ShortcutKeyManager { get; } = new ShortcutKeyManager();
         public Template Template { get; set; }
 
+        // 一覧は BindingSource 越しに結び付けて編集できるようにし、DataSource は一覧そのものを返す
+        private object mobjDataSource;
+        public new object DataSource
+        {
+            get { return mobjDataSource; }
+            set
+            {
+                mobjDataSource = value;
+                base.DataSource = value is System.Collections.IList ? new BindingSource { DataSource = value } : value;
+            }
+        }
+
         public new EditMode EditMode
         {
             get { return mEditMode; }

@@ -56,7 +56,7 @@ namespace H1210MT.Tests
                 Assert.Equal("変更", h.Text("mlbl処理区分"));
                 Assert.Equal(new[] { "チョコレート", "菓子", "食品", "山田製菓", "東京問屋", "12", "8%", "軽減税率", "216", "100.00" },
                     new[] { "txt商品名", "lblクラス名", "lbl部門名", "txtメーカー名", "txt仕入先名1", "txt仕入単品CD1", "lbl税率1_1_売価", "lbl税分類名称1_1_売価", "txt税込売価1_1", "txt税抜原価1_1" }.Select(h.Text));
-                var rows = (System.Collections.Generic.List<SYRITU>)((DataGridView)h.C("Mrs売価")).DataSource;
+                var rows = (System.Collections.Generic.List<SYRITU>)((GrapeCity.Win.MultiRow.GcMultiRow)h.C("Mrs売価")).DataSource;
                 Assert.Equal("会員:205,社員:194", string.Join(",", rows.Select(r => r.KubnName + ":" + r.Ukins.ToString("0"))));
 
                 // SNAME keys 4 (酒級) and 5 (単位)
@@ -104,8 +104,7 @@ namespace H1210MT.Tests
                 h.Enter("txt税区分売上", "1");
                 h.Enter("txt税分類2_1_売価", "1");
                 Assert.Equal("10%/標準税率", h.Text("lbl税率2_1_売価") + "/" + h.Text("lbl税分類名称2_1_売価"));
-                h.C("txt税分類2_2_売価").Text = "2";
-                h.C("lbl税率2_2_売価").Text = "8%";
+                h.Enter("txt税分類2_2_売価", "2");
                 h.Enter("txt税込売価2_1", "1,100");
                 Assert.Equal("1,000", h.Text("txt税抜売価2_1"));
                 Assert.Equal("1,000/1,080", h.Text("txt税抜売価2_2") + "/" + h.Text("txt税込売価2_2"));
@@ -127,7 +126,7 @@ namespace H1210MT.Tests
                 h.Show(1, 4900000000000);
                 ModH1210MT_Main.gintHasuu = hasuu;
                 h.Enter("txt税区分売上", "1");
-                h.C("lbl税率3_1_売価").Text = "10%";
+                h.Enter("txt税分類3_1_売価", "1");
                 h.Enter("txt税抜売価3_1", "125");
                 string first = h.Text("txt税込売価3_1");
                 h.C("txt税込売価3_1").Text = "";
@@ -143,13 +142,13 @@ namespace H1210MT.Tests
             {
                 h.Show(1, 4900000000000);
                 h.Enter("txt税区分売上", "2");
-                h.C("lbl税率2_1_売価").Text = "10%";
+                h.Enter("txt税分類2_1_売価", "1");
                 h.Enter("txt税込売価2_1", "500");
                 Assert.Equal("500", h.Text("txt税抜売価2_1"));
 
                 ModH1210MT_Main.gintHasuu = 1;
                 h.Enter("txt税区分仕入", "1");
-                h.C("lbl税率3_1_原価").Text = "8%";
+                h.Enter("txt税分類3_1_原価", "2");
                 h.Enter("txt税抜原価3_1", "100.5");
                 Assert.Equal("108.54", h.Text("txt税込原価3_1"));
             }

@@ -118,11 +118,28 @@ namespace H1210MT.Tests
                 Assert.Equal("0", H.Rows("select count(*) from ssyohn"));
 
                 h.Show(1, 4901234567894);
-                var rows = (List<SYRITU>)((DataGridView)h.C("Mrs売価")).DataSource;
+                var rows = (List<SYRITU>)((GrapeCity.Win.MultiRow.GcMultiRow)h.C("Mrs売価")).DataSource;
                 rows[1].Ritu = rows[1].Ukin = rows[1].Ukins = 0;
                 h.Key(Keys.F12);
                 Assert.Equal("0", H.Rows("select count(*) from syohnpr"));
                 Assert.Equal("0,チョコレート;1,会員", H.Rows("select sub, nm from syritu order by sub"));
+            }
+        }
+
+        [Fact]
+        public void F12_APriceTypedInTheGridIsSaved()
+        {
+            using (var h = new H())
+            {
+                h.Show(1, 4901234567894);
+                var grid = (DataGridView)h.C("Mrs売価");
+                ((TabControl)h.C("TabControl1")).SelectedTab = (TabPage)h.C("TabPage売価");
+                grid.CurrentCell = grid["Ritu", 0];
+                Assert.True(grid.BeginEdit(false));
+                grid.EditingControl.Text = "96";
+                grid.EndEdit();
+                h.Key(Keys.F12);
+                Assert.Equal("96.00", H.Rows("select ritu from syritu where sub = 1"));
             }
         }
 

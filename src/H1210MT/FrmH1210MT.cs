@@ -153,18 +153,21 @@ namespace H1210MT
             }
         }
 
-        private void txt税分類2_1_売価_LostFocus(object sender, EventArgs e)
+        private void txt税分類2_1_売価_LostFocus(object sender, EventArgs e) => Sub税分類_Set(this.txt税分類2_1_売価, lbl税率2_1_売価, lbl税分類名称2_1_売価);
+        private void txt税分類2_2_売価_LostFocus(object sender, EventArgs e) => Sub税分類_Set(this.txt税分類2_2_売価, lbl税率2_2_売価, lbl税分類名称2_2_売価);
+        private void txt税分類2_1_原価_LostFocus(object sender, EventArgs e) => Sub税分類_Set(this.txt税分類2_1_原価, lbl税率2_1_原価, lbl税分類名称2_1_原価);
+        private void txt税分類3_2_売価_LostFocus(object sender, EventArgs e) => Sub税分類_Set(this.txt税分類3_2_売価, lbl税率3_2_売価, lbl税分類名称3_2_売価);
+
+        /// <summary>
+        /// 税分類から税率・税分類名称を表示（名称ラベルの無い欄は税率のみ）
+        /// </summary>
+        private void Sub税分類_Set(TextBox txt税分類, Label lbl税率, Label lbl税分類名称)
         {
-            var tax = ModH1210MT_Main.gobjTaxmf.GetTaxInfo((int)Math.Round(Conversion.Val(this.txt税分類2_1_売価.Text)), ModH1210MT_Main.gobjCommDB.mintSYSDATE);
-            if (tax is null)
+            var tax = ModH1210MT_Main.gobjTaxmf.GetTaxInfo((int)Math.Round(Conversion.Val(txt税分類.Text)), ModH1210MT_Main.gobjCommDB.mintSYSDATE);
+            lbl税率.Text = tax is null ? "0%" : Strings.Format(tax.RITU, "0") + "%";
+            if (lbl税分類名称 != null)
             {
-                lbl税率2_1_売価.Text = "0%";
-                lbl税分類名称2_1_売価.Text = "";
-            }
-            else
-            {
-                lbl税率2_1_売価.Text = Strings.Format(tax.RITU, "0") + "%";
-                lbl税分類名称2_1_売価.Text = tax.NM;
+                lbl税分類名称.Text = tax is null ? "" : tax.NM;
             }
         }
 

@@ -1600,6 +1600,9 @@ namespace H1210MT
             this.txt仕入先1.LostFocus += new System.EventHandler(this.txt仕入先1_LostFocus);
             this.txt仕入先1_0.LostFocus += new System.EventHandler(this.txt仕入先1_0_LostFocus);
             this.txt税分類3_1_原価.LostFocus += new System.EventHandler(this.txt税分類3_1_原価_LostFocus);
+            this.txt税分類2_2_売価.LostFocus += new System.EventHandler(this.txt税分類2_2_売価_LostFocus);
+            this.txt税分類2_1_原価.LostFocus += new System.EventHandler(this.txt税分類2_1_原価_LostFocus);
+            this.txt税分類3_2_売価.LostFocus += new System.EventHandler(this.txt税分類3_2_売価_LostFocus);
             this.flpHead.Controls.AddRange(new System.Windows.Forms.Control[] {
             this.Label1,
             this.txt店舗,

@@ -290,7 +290,7 @@ namespace H1210MT
 
         private void txt税分類3_1_売価_LostFocus(object sender, EventArgs e)
         {
-
+            Sub税分類_Set(txt税分類3_1_売価, lbl税率3_1_売価, lbl税分類名称3_1_売価);
         }
 
         private void txt税込売価3_1_LostFocus(object sender, EventArgs e)
@@ -477,7 +477,7 @@ namespace H1210MT
 
         private void txt税分類3_1_原価_LostFocus(object sender, EventArgs e)
         {
-
+            Sub税分類_Set(txt税分類3_1_原価, lbl税率3_1_原価, null);
         }
 
         private void txt税込原価3_1_LostFocus(object sender, EventArgs e)

@@ -1584,7 +1584,11 @@ namespace H1210MT
             this.flpHead.Height = 30;
             this.lblCopyTenpo.AutoSize = true;
             this.mlbl処理区分.Name = "mlbl処理区分";
-            this.pnl単税.Size = new System.Drawing.Size(880, 160);
+            this.pnl単税.Size = new System.Drawing.Size(880, 260);
+            this.pnl単税.SetFlowBreak(this.txt仕入単品CD3_0, true);
+            this.pnl単税.SetFlowBreak(this.txt税抜原単価1_0, true);
+            this.flpその他.SetFlowBreak(this.txt顧客販売単価2, true);
+            this.flpその他.SetFlowBreak(this.txt付与ポイント, true);
             this.pnlMulti.Size = new System.Drawing.Size(880, 440);
             this.flpMulti1.Size = new System.Drawing.Size(220, 430);
             this.flpMulti2.Size = new System.Drawing.Size(220, 430);

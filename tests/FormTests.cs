@@ -151,6 +151,14 @@ namespace H1210MT.Tests
                 h.Enter("txt税分類3_1_原価", "2");
                 h.Enter("txt税抜原価3_1", "100.5");
                 Assert.Equal("108.54", h.Text("txt税込原価3_1"));
+
+                // an emptied tax class is taxed, not an error
+                h.Enter("txt税区分仕入", "");
+                h.C("txt税込原価3_1").Text = "";
+                h.Enter("txt税抜原価3_1", "100");
+                h.Enter("txt税分類2_1_原価", "2");
+                h.Enter("txt税抜原価2_1", "100");
+                Assert.Equal("108.00/108.00", h.Text("txt税込原価3_1") + "/" + h.Text("txt税込原価2_1"));
             }
         }
 
@@ -229,6 +237,12 @@ namespace H1210MT.Tests
                     string[] fields = File.ReadAllLines(output);
                     Assert.Equal(new[] { "4901234567894", "10", "501", "1001", "Choco \"Big\" bar", "食品", "東京問屋", "山田製菓" }, fields.Take(8));
                     Assert.Equal("H1210MT", fields.Last());
+                    // the form comes back on its own thread when the label program ends
+                    int ui = Thread.CurrentThread.ManagedThreadId, seen = 0;
+                    h.F.EnabledChanged += (s, e) => seen = Thread.CurrentThread.ManagedThreadId;
+                    for (int i = 0; i < 100 && !h.F.Enabled; i++) { Application.DoEvents(); Thread.Sleep(50); }
+                    Assert.True(h.F.Enabled);
+                    Assert.Equal(ui, seen);
 
                     Environment.CurrentDirectory = Path.GetTempPath();
                     Assert.Equal("ラベル印刷が実行できません。実行をキャンセルします。", H.Dialog(() => h.Key(Keys.F9)));

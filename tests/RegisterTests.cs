@@ -153,6 +153,12 @@ namespace H1210MT.Tests
                 Assert.Equal("変更/チョコレート", h.Text("mlbl処理区分") + "/" + h.Text("txt商品名"));
                 Assert.Equal("0", H.Rows("select count(*) from link.syohn"));
             }
+            // the link database's price rows fail
+            using (var h = new H("alter table link.syritu rename to syritu_x;"))
+            {
+                h.Show(1, 4901234567894);
+                Assert.Equal("登録できませんでした。", H.Dialog(() => h.Key(Keys.F12)));
+            }
         }
     }
 }

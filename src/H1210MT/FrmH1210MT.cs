@@ -188,7 +188,7 @@ namespace H1210MT
                 return;
             }
 
-            if (Conversions.ToInteger(txt税区分仕入.Text) == 2)
+            if (Conversion.Val(txt税区分仕入.Text) == 2)
             {
                 // 非課税
                 txt税込原価3_1.Text = txt税抜原価3_1.Text;
@@ -267,7 +267,9 @@ namespace H1210MT
         {
             if (e.KeyCode >= Keys.F1 && e.KeyCode <= Keys.F12)
             {
-                Fkey[e.KeyCode - Keys.F1 + 1 + (e.Shift ? 12 : 0)] = false;
+                // 押下中に Shift が変わっても離したキーは両方とも戻す
+                int n = e.KeyCode - Keys.F1 + 1;
+                Fkey[n] = Fkey[n + 12] = false;
             }
         }
     }

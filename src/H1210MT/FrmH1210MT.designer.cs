@@ -44,6 +44,7 @@ namespace H1210MT
 				Sub商品参照表示_Get(objFrm.mudtOutSYOHN[0].intTENPO, objFrm.mudtOutSYOHN[0].lngCD);
 			}
 
+			objFrm.Dispose();
 			objFrm = null;
 		}
 

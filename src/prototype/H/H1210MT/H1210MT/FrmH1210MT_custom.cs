@@ -64,7 +64,7 @@ namespace H1210MT
                 return;
             }
 
-            if (Conversions.ToInteger(txt税区分売上.Text) == 2)
+            if (Conversion.Val(txt税区分売上.Text) == 2)
             {
                 // 非課税
                 txt税抜売価2_1.Text = txt税込売価2_1.Text;
@@ -80,7 +80,7 @@ namespace H1210MT
                 txt税抜売価2_2.Text = txt税抜売価2_1.Text;
                 decUriWoTax = new decimal(Conversion.Val(Strings.Replace(txt税抜売価2_2.Text, ",", "", 1, -1, CompareMethod.Binary)));
                 infTaxRate = Conversions.ToDecimal(lbl税率2_2_売価.Text.Replace(",", "").Replace("%", ""));
-                if (Conversions.ToInteger(txt税区分売上.Text) == 2)
+                if (Conversion.Val(txt税区分売上.Text) == 2)
                 {
                     // 非課税
                     txt税込売価2_2.Text = txt税抜売価2_2.Text;
@@ -110,7 +110,7 @@ namespace H1210MT
                 return;
             }
 
-            if (Conversions.ToInteger(txt税区分売上.Text) == 2)
+            if (Conversion.Val(txt税区分売上.Text) == 2)
             {
                 // 非課税
                 txt税込売価2_1.Text = txt税抜売価2_1.Text;
@@ -126,7 +126,7 @@ namespace H1210MT
                 txt税抜売価2_2.Text = txt税抜売価2_1.Text;
                 decUriWoTax = new decimal(Conversion.Val(Strings.Replace(txt税抜売価2_2.Text, ",", "", 1, -1, CompareMethod.Binary)));
                 infTaxRate = Conversions.ToDecimal(lbl税率2_2_売価.Text.Replace(",", "").Replace("%", ""));
-                if (Conversions.ToInteger(txt税区分売上.Text) == 2)
+                if (Conversion.Val(txt税区分売上.Text) == 2)
                 {
                     // 非課税
                     txt税込売価2_2.Text = txt税抜売価2_2.Text;
@@ -156,7 +156,7 @@ namespace H1210MT
                 return;
             }
 
-            if (Conversions.ToInteger(txt税区分売上.Text) == 2)
+            if (Conversion.Val(txt税区分売上.Text) == 2)
             {
                 // 非課税
                 txt税抜売価2_2.Text = txt税込売価2_2.Text;
@@ -171,7 +171,7 @@ namespace H1210MT
                 txt税抜売価2_1.Text = txt税抜売価2_2.Text;
                 decUriWoTax = new decimal(Conversion.Val(Strings.Replace(txt税抜売価2_1.Text, ",", "", 1, -1, CompareMethod.Binary)));
                 infTaxRate = Conversions.ToDecimal(lbl税率2_1_売価.Text.Replace(",", "").Replace("%", ""));
-                if (Conversions.ToInteger(txt税区分売上.Text) == 2)
+                if (Conversion.Val(txt税区分売上.Text) == 2)
                 {
                     // 非課税
                     txt税込売価2_1.Text = txt税抜売価2_1.Text;
@@ -202,7 +202,7 @@ namespace H1210MT
                 return;
             }
 
-            if (Conversions.ToInteger(txt税区分売上.Text) == 2)
+            if (Conversion.Val(txt税区分売上.Text) == 2)
             {
                 // 非課税
                 txt税込売価2_2.Text = txt税抜売価2_2.Text;
@@ -217,7 +217,7 @@ namespace H1210MT
                 txt税抜売価2_1.Text = txt税抜売価2_2.Text;
                 decUriWoTax = new decimal(Conversion.Val(Strings.Replace(txt税抜売価2_1.Text, ",", "", 1, -1, CompareMethod.Binary)));
                 infTaxRate = Conversions.ToDecimal(lbl税率2_1_売価.Text.Replace(",", "").Replace("%", ""));
-                if (Conversions.ToInteger(txt税区分売上.Text) == 2)
+                if (Conversion.Val(txt税区分売上.Text) == 2)
                 {
                     // 非課税
                     txt税込売価2_1.Text = txt税抜売価2_1.Text;
@@ -247,7 +247,7 @@ namespace H1210MT
                 return;
             }
 
-            if (Conversions.ToInteger(txt税区分仕入.Text) == 2)
+            if (Conversion.Val(txt税区分仕入.Text) == 2)
             {
                 // 非課税
                 txt税抜原価2_1.Text = txt税込原価2_1.Text;
@@ -276,7 +276,7 @@ namespace H1210MT
                 return;
             }
 
-            if (Conversions.ToInteger(txt税区分仕入.Text) == 2)
+            if (Conversion.Val(txt税区分仕入.Text) == 2)
             {
                 // 非課税
                 txt税込原価2_1.Text = txt税抜原価2_1.Text;
@@ -310,7 +310,7 @@ namespace H1210MT
                 return;
             }
 
-            if (Conversions.ToInteger(txt税区分売上.Text) == 2)
+            if (Conversion.Val(txt税区分売上.Text) == 2)
             {
                 // 非課税
                 txt税抜売価3_1.Text = txt税込売価3_1.Text;
@@ -325,7 +325,7 @@ namespace H1210MT
                 txt税抜売価3_2.Text = txt税抜売価3_1.Text;
                 decUriWoTax = new decimal(Conversion.Val(Strings.Replace(txt税抜売価3_2.Text, ",", "", 1, -1, CompareMethod.Binary)));
                 infTaxRate = Conversions.ToDecimal(lbl税率3_2_売価.Text.Replace(",", "").Replace("%", ""));
-                if (Conversions.ToInteger(txt税区分売上.Text) == 2)
+                if (Conversion.Val(txt税区分売上.Text) == 2)
                 {
                     // 非課税
                     txt税込売価3_2.Text = txt税抜売価3_2.Text;
@@ -355,7 +355,7 @@ namespace H1210MT
                 return;
             }
 
-            if (Conversions.ToInteger(txt税区分売上.Text) == 2)
+            if (Conversion.Val(txt税区分売上.Text) == 2)
             {
                 // 非課税
                 txt税込売価3_1.Text = txt税抜売価3_1.Text;
@@ -370,7 +370,7 @@ namespace H1210MT
                 txt税抜売価3_2.Text = txt税抜売価3_1.Text;
                 decUriWoTax = new decimal(Conversion.Val(Strings.Replace(txt税抜売価3_2.Text, ",", "", 1, -1, CompareMethod.Binary)));
                 infTaxRate = Conversions.ToDecimal(lbl税率3_2_売価.Text.Replace(",", "").Replace("%", ""));
-                if (Conversions.ToInteger(txt税区分売上.Text) == 2)
+                if (Conversion.Val(txt税区分売上.Text) == 2)
                 {
                     // 非課税
                     txt税込売価3_2.Text = txt税抜売価3_2.Text;
@@ -400,7 +400,7 @@ namespace H1210MT
                 return;
             }
 
-            if (Conversions.ToInteger(txt税区分売上.Text) == 2)
+            if (Conversion.Val(txt税区分売上.Text) == 2)
             {
                 // 非課税
                 txt税抜売価3_2.Text = txt税込売価3_2.Text;
@@ -415,7 +415,7 @@ namespace H1210MT
                 txt税抜売価3_1.Text = txt税抜売価3_2.Text;
                 decUriWoTax = new decimal(Conversion.Val(Strings.Replace(txt税抜売価3_1.Text, ",", "", 1, -1, CompareMethod.Binary)));
                 infTaxRate = Conversions.ToDecimal(lbl税率3_1_売価.Text.Replace(",", "").Replace("%", ""));
-                if (Conversions.ToInteger(txt税区分売上.Text) == 2)
+                if (Conversion.Val(txt税区分売上.Text) == 2)
                 {
                     // 非課税
                     txt税込売価3_1.Text = txt税抜売価3_1.Text;
@@ -447,7 +447,7 @@ namespace H1210MT
                 return;
             }
 
-            if (Conversions.ToInteger(txt税区分売上.Text) == 2)
+            if (Conversion.Val(txt税区分売上.Text) == 2)
             {
                 // 非課税
                 txt税込売価3_2.Text = txt税抜売価3_2.Text;
@@ -462,7 +462,7 @@ namespace H1210MT
                 txt税抜売価3_1.Text = txt税抜売価3_2.Text;
                 decUriWoTax = new decimal(Conversion.Val(Strings.Replace(txt税抜売価3_1.Text, ",", "", 1, -1, CompareMethod.Binary)));
                 infTaxRate = Conversions.ToDecimal(lbl税率3_1_売価.Text.Replace(",", "").Replace("%", ""));
-                if (Conversions.ToInteger(txt税区分売上.Text) == 2)
+                if (Conversion.Val(txt税区分売上.Text) == 2)
                 {
                     // 非課税
                     txt税込売価3_1.Text = txt税抜売価3_1.Text;
@@ -497,7 +497,7 @@ namespace H1210MT
                 return;
             }
 
-            if (Conversions.ToInteger(txt税区分仕入.Text) == 2)
+            if (Conversion.Val(txt税区分仕入.Text) == 2)
             {
                 // 非課税
                 txt税抜原価3_1.Text = txt税込原価3_1.Text;

@@ -64,10 +64,17 @@ namespace H1210MT
             shell.StartInfo.FileName = String.Format("FrmTagPrint.exe");
             shell.StartInfo.Arguments = string.Join(" ", args);
             shell.EnableRaisingEvents = true;
+            // 終了通知は画面のスレッドで受ける
+            shell.SynchronizingObject = this;
 
             Action<bool> SetformState = delegate (bool state)
             {
                 this.Enabled = state;
+            };
+            shell.Exited += (s, e) =>
+            {
+                SetformState(true);
+                shell.Dispose();
             };
             try
             {
@@ -83,10 +90,10 @@ namespace H1210MT
             if (ret)
             {
                 SetformState(false);
-                shell.Exited += (s, e) =>
-                {
-                    SetformState(true);
-                };
+            }
+            else
+            {
+                shell.Dispose();
             }
         }
 
@@ -394,7 +401,7 @@ namespace H1210MT
 
                 if (FncDB_Link_Main && ModH1210MT_Main.gintTab売価制御 == 1)
                 {
-                    FncSyritu処理_Link(ModH1210MT_Main.glngJAN, strSyohnName);
+                    FncDB_Link_Main = FncSyritu処理_Link(ModH1210MT_Main.glngJAN, strSyohnName);
                 }
             }
 
@@ -635,7 +642,7 @@ namespace H1210MT
                 ModH1210MT_Main.gobjSyritu.mudtSYRITU[0].mstrNM = SyohnNm;
                 ModH1210MT_Main.gobjSyritu.mudtSYRITU[0].mintTNMTNO = ModH1210MT_Main.gintIni端末;
                 ModH1210MT_Main.gobjSyritu.mudtSYRITU[0].mstrPGMID = ModH1210MT_Main.gstrPGMID;
-                ModH1210MT_Main.gobjSyritu.FncSYritu_Insert_Link_Sub(intTG);
+                FncSyritu処理_Link = ModH1210MT_Main.gobjSyritu.FncSYritu_Insert_Link_Sub(intTG);
             }
 
 
@@ -649,7 +656,7 @@ namespace H1210MT
         private void SubEOSCD_AutoGet(int intPos, int intSIIRE)
         {
             int intTENPO;
-            intTENPO = Conversions.ToInteger(this.txt店舗.Text);
+            intTENPO = (int)System.Math.Round(Conversion.Val(this.txt店舗.Text));
 
             if ((ModH1210MT_Main.gintEOSCDAutoSet == 1) & (mint処理区分 == 1))
             {

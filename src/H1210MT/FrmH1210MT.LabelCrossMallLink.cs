@@ -300,7 +300,7 @@ namespace H1210MT
             bool blnLink_Exit, blnH_Link_Exit;
             string strSyohnName;
 
-            strSyohnName = Fncバイトカット(ModH1210MT_Main.gobjSyohn.mudtSYOHN[0].mstrNM, F店削除);
+            strSyohnName = Fncバイトカット(ModH1210MT_Main.gobjSyohn.mudtSYOHN[0].mstrNM, 20);
 
             var clsDf = ModH1210MT_Main.gobjSyohn;
             clsDf.mintKaisya_Link = ModH1210MT_Main.gintDB_Link_KAISYA;

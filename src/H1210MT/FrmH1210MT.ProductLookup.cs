@@ -112,7 +112,7 @@ namespace H1210MT
 			}
 			else
 			{
-				this.lbl酒級名.Text = Strings.Trim(fncGetSName(F変更履歴, ModH1210MT_Main.gobjSyohn.mudtSYOHN[0].mintSYUKYU));
+				this.lbl酒級名.Text = Strings.Trim(fncGetSName(4, ModH1210MT_Main.gobjSyohn.mudtSYOHN[0].mintSYUKYU));
 			}
 
 			this.txt度数.Text = Strings.Format(ModH1210MT_Main.gobjSyohn.mudtSYOHN[0].mdecDOSUU, "#0.00");
@@ -126,7 +126,7 @@ namespace H1210MT
 			}
 			else
 			{
-				this.lbl単位名.Text = Strings.Trim(fncGetSName(F明細変更, ModH1210MT_Main.gobjSyohn.mudtSYOHN[0].mintTANI));
+				this.lbl単位名.Text = Strings.Trim(fncGetSName(5, ModH1210MT_Main.gobjSyohn.mudtSYOHN[0].mintTANI));
 			}
 
 			this.txtレポート.Text = Strings.Format(ModH1210MT_Main.gobjSyohn.mudtSYOHN[0].mintREPOT, "###0");

@@ -9,11 +9,6 @@ namespace H1210MT
 {
     public partial class FrmH1210MT : IMessageFilter
     {
-        // Ｆキー番号（F1〜F12、Shift で +12）。値は SNAME のキー（酒級 4、単位 5）とバイト数（20）にも使う
-        private const int F変更履歴 = 4;
-        private const int F明細変更 = 5;
-        private const int F店削除 = 20;
-
         private int mintMax_項目;
         private 項目[] mudt項目Data;
         private bool[] mbln有効;
@@ -324,7 +319,7 @@ namespace H1210MT
             }
             if (blnOK && ModH1210MT_Main.gintTab売価制御 == 1)
             {
-                blnOK = FncSyritu処理(ModH1210MT_Main.glngJAN, Fncバイトカット(strSyohnName, F店削除));
+                blnOK = FncSyritu処理(ModH1210MT_Main.glngJAN, Fncバイトカット(strSyohnName, 20));
             }
             if (blnOK && ModH1210MT_Main.gintCRSSMALL_Go == 1)
             {

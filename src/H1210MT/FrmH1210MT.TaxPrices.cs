@@ -54,10 +54,10 @@ namespace H1210MT
 
             decimal decUriWithTax;
 
-            decimal infTaxRate;
+            decimal decTaxRate;
 
             decUriWithTax     = new decimal(Conversion.Val(Strings.Replace(txt税込売価2_1.Text, ",", "", 1, -1, CompareMethod.Binary)));
-            infTaxRate        = Conversions.ToDecimal(lbl税率2_1_売価.Text.Replace(",", "").Replace("%", ""));
+            decTaxRate        = Conversions.ToDecimal(lbl税率2_1_売価.Text.Replace(",", "").Replace("%", ""));
 
             if (Conversion.Val(Strings.Replace(txt税抜売価2_1.Text, ",", "", 1, -1, CompareMethod.Binary)) != 0)
             {
@@ -71,7 +71,7 @@ namespace H1210MT
             }
             else
             {
-                decUriWoTax = mc_objTax.GetPriceWithoutTax(decUriWithTax, infTaxRate, 0, gintHasuu);
+                decUriWoTax = mc_objTax.GetPriceWithoutTax(decUriWithTax, decTaxRate, 0, gintHasuu);
                 txt税抜売価2_1.Text = Strings.Format(decUriWoTax, "#,##0");
             }
 
@@ -79,7 +79,7 @@ namespace H1210MT
             {
                 txt税抜売価2_2.Text = txt税抜売価2_1.Text;
                 decUriWoTax = new decimal(Conversion.Val(Strings.Replace(txt税抜売価2_2.Text, ",", "", 1, -1, CompareMethod.Binary)));
-                infTaxRate = Conversions.ToDecimal(lbl税率2_2_売価.Text.Replace(",", "").Replace("%", ""));
+                decTaxRate = Conversions.ToDecimal(lbl税率2_2_売価.Text.Replace(",", "").Replace("%", ""));
                 if (Conversion.Val(txt税区分売上.Text) == 2)
                 {
                     // 非課税
@@ -87,7 +87,7 @@ namespace H1210MT
                 }
                 else
                 {
-                    decUriWithTax = mc_objTax.GetPriceWithTax(decUriWoTax, infTaxRate, 0, gintHasuu);
+                    decUriWithTax = mc_objTax.GetPriceWithTax(decUriWoTax, decTaxRate, 0, gintHasuu);
                     txt税込売価2_2.Text = Strings.Format(decUriWithTax, "#,##0");
                 }
             }
@@ -100,10 +100,10 @@ namespace H1210MT
 
             decimal decUriWithTax;
 
-            decimal infTaxRate;
+            decimal decTaxRate;
 
             decUriWoTax = new decimal(Conversion.Val(Strings.Replace(txt税抜売価2_1.Text, ",", "", 1, -1, CompareMethod.Binary)));
-            infTaxRate = Conversions.ToDecimal(lbl税率2_1_売価.Text.Replace(",", "").Replace("%", ""));
+            decTaxRate = Conversions.ToDecimal(lbl税率2_1_売価.Text.Replace(",", "").Replace("%", ""));
 
             if (Conversion.Val(Strings.Replace(txt税込売価2_1.Text, ",", "", 1, -1, CompareMethod.Binary)) != 0)
             {
@@ -117,7 +117,7 @@ namespace H1210MT
             }
             else
             {
-                decUriWithTax = mc_objTax.GetPriceWithTax(decUriWoTax, infTaxRate, 0, gintHasuu);
+                decUriWithTax = mc_objTax.GetPriceWithTax(decUriWoTax, decTaxRate, 0, gintHasuu);
                 txt税込売価2_1.Text = Strings.Format(decUriWithTax, "#,##0");
             }
 
@@ -125,7 +125,7 @@ namespace H1210MT
             {
                 txt税抜売価2_2.Text = txt税抜売価2_1.Text;
                 decUriWoTax = new decimal(Conversion.Val(Strings.Replace(txt税抜売価2_2.Text, ",", "", 1, -1, CompareMethod.Binary)));
-                infTaxRate = Conversions.ToDecimal(lbl税率2_2_売価.Text.Replace(",", "").Replace("%", ""));
+                decTaxRate = Conversions.ToDecimal(lbl税率2_2_売価.Text.Replace(",", "").Replace("%", ""));
                 if (Conversion.Val(txt税区分売上.Text) == 2)
                 {
                     // 非課税
@@ -133,7 +133,7 @@ namespace H1210MT
                 }
                 else
                 {
-                    decUriWithTax = mc_objTax.GetPriceWithTax(decUriWoTax, infTaxRate, 0, gintHasuu);
+                    decUriWithTax = mc_objTax.GetPriceWithTax(decUriWoTax, decTaxRate, 0, gintHasuu);
                     txt税込売価2_2.Text = Strings.Format(decUriWithTax, "#,##0");
                 }
             }
@@ -146,10 +146,10 @@ namespace H1210MT
             
             decimal decUriWithTax;
 
-            decimal infTaxRate;
+            decimal decTaxRate;
 
             decUriWithTax = new decimal(Conversion.Val(Strings.Replace(txt税込売価2_2.Text, ",", "", 1, -1, CompareMethod.Binary)));
-            infTaxRate = Conversions.ToDecimal(lbl税率2_2_売価.Text.Replace(",", "").Replace("%", ""));
+            decTaxRate = Conversions.ToDecimal(lbl税率2_2_売価.Text.Replace(",", "").Replace("%", ""));
 
             if (Conversion.Val(Strings.Replace(txt税抜売価2_2.Text, ",", "", 1, -1, CompareMethod.Binary)) != 0)
             {
@@ -163,14 +163,14 @@ namespace H1210MT
             }
             else
             {
-                decUriWoTax = mc_objTax.GetPriceWithoutTax(decUriWithTax, infTaxRate, 0, gintHasuu);
+                decUriWoTax = mc_objTax.GetPriceWithoutTax(decUriWithTax, decTaxRate, 0, gintHasuu);
                 txt税抜売価2_2.Text = Strings.Format(decUriWoTax, "#,##0");
             }
             if (txt税分類2_1_売価.Text != "0" && Math.Round(Conversion.Val(txt税抜売価2_1.Text.Replace(",", ""))) == 0 && Math.Round(Conversion.Val(txt税込売価2_1.Text.Replace(",", ""))) == 0)
             {
                 txt税抜売価2_1.Text = txt税抜売価2_2.Text;
                 decUriWoTax = new decimal(Conversion.Val(Strings.Replace(txt税抜売価2_1.Text, ",", "", 1, -1, CompareMethod.Binary)));
-                infTaxRate = Conversions.ToDecimal(lbl税率2_1_売価.Text.Replace(",", "").Replace("%", ""));
+                decTaxRate = Conversions.ToDecimal(lbl税率2_1_売価.Text.Replace(",", "").Replace("%", ""));
                 if (Conversion.Val(txt税区分売上.Text) == 2)
                 {
                     // 非課税
@@ -178,7 +178,7 @@ namespace H1210MT
                 }
                 else
                 {
-                    decUriWithTax = mc_objTax.GetPriceWithTax(decUriWoTax, infTaxRate, 0, gintHasuu);
+                    decUriWithTax = mc_objTax.GetPriceWithTax(decUriWoTax, decTaxRate, 0, gintHasuu);
                     txt税込売価2_1.Text = Strings.Format(decUriWithTax, "#,##0");
                 }
             }
@@ -192,10 +192,10 @@ namespace H1210MT
 
             decimal decUriWithTax;
 
-            decimal infTaxRate;
+            decimal decTaxRate;
 
             decUriWoTax = new decimal(Conversion.Val(Strings.Replace(txt税抜売価2_2.Text, ",", "", 1, -1, CompareMethod.Binary)));
-            infTaxRate = Conversions.ToDecimal(lbl税率2_2_売価.Text.Replace(",", "").Replace("%", ""));
+            decTaxRate = Conversions.ToDecimal(lbl税率2_2_売価.Text.Replace(",", "").Replace("%", ""));
 
             if (Conversion.Val(Strings.Replace(txt税込売価2_2.Text, ",", "", 1, -1, CompareMethod.Binary)) != 0)
             {
@@ -209,14 +209,14 @@ namespace H1210MT
             }
             else
             {
-                decUriWithTax = mc_objTax.GetPriceWithTax(decUriWoTax, infTaxRate, 0, gintHasuu);
+                decUriWithTax = mc_objTax.GetPriceWithTax(decUriWoTax, decTaxRate, 0, gintHasuu);
                 txt税込売価2_2.Text = Strings.Format(decUriWithTax, "#,##0");
             }
             if (txt税分類2_1_売価.Text != "0" && Math.Round(Conversion.Val(txt税抜売価2_1.Text.Replace(",", ""))) == 0 && Math.Round(Conversion.Val(txt税込売価2_1.Text.Replace(",", ""))) == 0)
             {
                 txt税抜売価2_1.Text = txt税抜売価2_2.Text;
                 decUriWoTax = new decimal(Conversion.Val(Strings.Replace(txt税抜売価2_1.Text, ",", "", 1, -1, CompareMethod.Binary)));
-                infTaxRate = Conversions.ToDecimal(lbl税率2_1_売価.Text.Replace(",", "").Replace("%", ""));
+                decTaxRate = Conversions.ToDecimal(lbl税率2_1_売価.Text.Replace(",", "").Replace("%", ""));
                 if (Conversion.Val(txt税区分売上.Text) == 2)
                 {
                     // 非課税
@@ -224,7 +224,7 @@ namespace H1210MT
                 }
                 else
                 {
-                    decUriWithTax = mc_objTax.GetPriceWithTax(decUriWoTax, infTaxRate, 0, gintHasuu);
+                    decUriWithTax = mc_objTax.GetPriceWithTax(decUriWoTax, decTaxRate, 0, gintHasuu);
                     txt税込売価2_1.Text = Strings.Format(decUriWithTax, "#,##0");
                 }
             }
@@ -237,10 +237,10 @@ namespace H1210MT
 
             decimal decGenWithTax;
             
-            decimal infTaxRate;
+            decimal decTaxRate;
 
             decGenWithTax = new decimal(Conversion.Val(Strings.Replace(txt税込原価2_1.Text, ",", "", 1, -1, CompareMethod.Binary)));
-            infTaxRate    = Conversions.ToDecimal(lbl税率2_1_原価.Text.Replace(",","").Replace("%",""));
+            decTaxRate    = Conversions.ToDecimal(lbl税率2_1_原価.Text.Replace(",","").Replace("%",""));
 
             if (Conversion.Val(Strings.Replace(txt税抜原価2_1.Text, ",", "", 1, -1, CompareMethod.Binary)) != 0)
             {
@@ -254,7 +254,7 @@ namespace H1210MT
             }
             else
             {
-                decGenWoTax = mc_objTax.GetPriceWithoutTax(decGenWithTax, infTaxRate, 2, gintHasuu);
+                decGenWoTax = mc_objTax.GetPriceWithoutTax(decGenWithTax, decTaxRate, 2, gintHasuu);
                 txt税抜原価2_1.Text = Strings.Format(decGenWoTax, "#,##0.00");
             }
         }
@@ -266,10 +266,10 @@ namespace H1210MT
             
             decimal decGenWithTax;
 
-            decimal infTaxRate;
+            decimal decTaxRate;
 
             decGenWoTax = new decimal(Conversion.Val(Strings.Replace(txt税抜原価2_1.Text, ",", "", 1, -1, CompareMethod.Binary)));
-            infTaxRate = Conversions.ToDecimal(lbl税率2_1_原価.Text.Replace(",", "").Replace("%", ""));
+            decTaxRate = Conversions.ToDecimal(lbl税率2_1_原価.Text.Replace(",", "").Replace("%", ""));
 
             if (Conversion.Val(Strings.Replace(txt税込原価2_1.Text, ",", "", 1, -1, CompareMethod.Binary)) != 0)
             {
@@ -283,7 +283,7 @@ namespace H1210MT
             }
             else
             {
-                decGenWithTax = mc_objTax.GetPriceWithTax(decGenWoTax, infTaxRate, 2, gintHasuu);
+                decGenWithTax = mc_objTax.GetPriceWithTax(decGenWoTax, decTaxRate, 2, gintHasuu);
                 txt税込原価2_1.Text = Strings.Format(decGenWithTax, "#,##0.00");
             }
         }
@@ -300,10 +300,10 @@ namespace H1210MT
             
             decimal decUriWithTax;
 
-            decimal infTaxRate;
+            decimal decTaxRate;
 
             decUriWithTax = new decimal(Conversion.Val(Strings.Replace(txt税込売価3_1.Text, ",", "", 1, -1, CompareMethod.Binary)));
-            infTaxRate = Conversions.ToDecimal(lbl税率3_1_売価.Text.Replace(",", "").Replace("%", ""));
+            decTaxRate = Conversions.ToDecimal(lbl税率3_1_売価.Text.Replace(",", "").Replace("%", ""));
 
             if (Conversion.Val(Strings.Replace(txt税抜売価3_1.Text, ",", "", 1, -1, CompareMethod.Binary)) != 0)
             {
@@ -317,14 +317,14 @@ namespace H1210MT
             }
             else
             {
-                decUriWoTax = mc_objTax.GetPriceWithoutTax(decUriWithTax, infTaxRate, 0, gintHasuu);
+                decUriWoTax = mc_objTax.GetPriceWithoutTax(decUriWithTax, decTaxRate, 0, gintHasuu);
                 txt税抜売価3_1.Text = Strings.Format(decUriWoTax, "#,##0");
             }
             if (txt税分類3_2_売価.Text != "0" && Math.Round(Conversion.Val(txt税抜売価3_2.Text.Replace(",", ""))) == 0 && Math.Round(Conversion.Val(txt税込売価3_2.Text.Replace(",", ""))) == 0)
             {
                 txt税抜売価3_2.Text = txt税抜売価3_1.Text;
                 decUriWoTax = new decimal(Conversion.Val(Strings.Replace(txt税抜売価3_2.Text, ",", "", 1, -1, CompareMethod.Binary)));
-                infTaxRate = Conversions.ToDecimal(lbl税率3_2_売価.Text.Replace(",", "").Replace("%", ""));
+                decTaxRate = Conversions.ToDecimal(lbl税率3_2_売価.Text.Replace(",", "").Replace("%", ""));
                 if (Conversion.Val(txt税区分売上.Text) == 2)
                 {
                     // 非課税
@@ -332,7 +332,7 @@ namespace H1210MT
                 }
                 else
                 {
-                    decUriWithTax = mc_objTax.GetPriceWithTax(decUriWoTax, infTaxRate, 0, gintHasuu);
+                    decUriWithTax = mc_objTax.GetPriceWithTax(decUriWoTax, decTaxRate, 0, gintHasuu);
                     txt税込売価3_2.Text = Strings.Format(decUriWithTax, "#,##0");
                 }
             }
@@ -345,10 +345,10 @@ namespace H1210MT
 
             decimal decUriWithTax;
 
-            decimal infTaxRate;
+            decimal decTaxRate;
 
             decUriWoTax = new decimal(Conversion.Val(Strings.Replace(txt税抜売価3_1.Text, ",", "", 1, -1, CompareMethod.Binary)));
-            infTaxRate = Conversions.ToDecimal(lbl税率3_1_売価.Text.Replace(",", "").Replace("%", ""));
+            decTaxRate = Conversions.ToDecimal(lbl税率3_1_売価.Text.Replace(",", "").Replace("%", ""));
 
             if (Conversion.Val(Strings.Replace(txt税込売価3_1.Text, ",", "", 1, -1, CompareMethod.Binary)) != 0)
             {
@@ -362,14 +362,14 @@ namespace H1210MT
             }
             else
             {
-                decUriWithTax = mc_objTax.GetPriceWithTax(decUriWoTax, infTaxRate, 0, gintHasuu);
+                decUriWithTax = mc_objTax.GetPriceWithTax(decUriWoTax, decTaxRate, 0, gintHasuu);
                 txt税込売価3_1.Text = Strings.Format(decUriWithTax, "#,##0");
             }
             if (txt税分類3_2_売価.Text != "0" && Math.Round(Conversion.Val(txt税抜売価3_2.Text.Replace(",", ""))) == 0 && Math.Round(Conversion.Val(txt税込売価3_2.Text.Replace(",", ""))) == 0)
             {
                 txt税抜売価3_2.Text = txt税抜売価3_1.Text;
                 decUriWoTax = new decimal(Conversion.Val(Strings.Replace(txt税抜売価3_2.Text, ",", "", 1, -1, CompareMethod.Binary)));
-                infTaxRate = Conversions.ToDecimal(lbl税率3_2_売価.Text.Replace(",", "").Replace("%", ""));
+                decTaxRate = Conversions.ToDecimal(lbl税率3_2_売価.Text.Replace(",", "").Replace("%", ""));
                 if (Conversion.Val(txt税区分売上.Text) == 2)
                 {
                     // 非課税
@@ -377,7 +377,7 @@ namespace H1210MT
                 }
                 else
                 {
-                    decUriWithTax = mc_objTax.GetPriceWithTax(decUriWoTax, infTaxRate, 0, gintHasuu);
+                    decUriWithTax = mc_objTax.GetPriceWithTax(decUriWoTax, decTaxRate, 0, gintHasuu);
                     txt税込売価3_2.Text = Strings.Format(decUriWithTax, "#,##0");
                 }
             }
@@ -390,10 +390,10 @@ namespace H1210MT
                                    
             decimal decUriWithTax;
 
-            decimal infTaxRate;
+            decimal decTaxRate;
 
             decUriWithTax = new decimal(Conversion.Val(Strings.Replace(txt税込売価3_2.Text, ",", "", 1, -1, CompareMethod.Binary)));
-            infTaxRate = Conversions.ToDecimal(lbl税率3_2_売価.Text.Replace(",", "").Replace("%", ""));
+            decTaxRate = Conversions.ToDecimal(lbl税率3_2_売価.Text.Replace(",", "").Replace("%", ""));
 
             if (Conversion.Val(Strings.Replace(txt税抜売価3_2.Text, ",", "", 1, -1, CompareMethod.Binary)) != 0)
             {
@@ -407,14 +407,14 @@ namespace H1210MT
             }
             else
             {
-                decUriWoTax = mc_objTax.GetPriceWithoutTax(decUriWithTax, infTaxRate, 0, gintHasuu);
+                decUriWoTax = mc_objTax.GetPriceWithoutTax(decUriWithTax, decTaxRate, 0, gintHasuu);
                 txt税抜売価3_2.Text = Strings.Format(decUriWoTax, "#,##0");
             }
             if (txt税分類3_1_売価.Text != "0" && Math.Round(Conversion.Val(txt税抜売価3_1.Text.Replace(",", ""))) == 0 && Math.Round(Conversion.Val(txt税込売価3_1.Text.Replace(",", ""))) == 0)
             {
                 txt税抜売価3_1.Text = txt税抜売価3_2.Text;
                 decUriWoTax = new decimal(Conversion.Val(Strings.Replace(txt税抜売価3_1.Text, ",", "", 1, -1, CompareMethod.Binary)));
-                infTaxRate = Conversions.ToDecimal(lbl税率3_1_売価.Text.Replace(",", "").Replace("%", ""));
+                decTaxRate = Conversions.ToDecimal(lbl税率3_1_売価.Text.Replace(",", "").Replace("%", ""));
                 if (Conversion.Val(txt税区分売上.Text) == 2)
                 {
                     // 非課税
@@ -422,7 +422,7 @@ namespace H1210MT
                 }
                 else
                 {
-                    decUriWithTax = mc_objTax.GetPriceWithTax(decUriWoTax, infTaxRate, 0, gintHasuu);
+                    decUriWithTax = mc_objTax.GetPriceWithTax(decUriWoTax, decTaxRate, 0, gintHasuu);
                     txt税込売価3_1.Text = Strings.Format(decUriWithTax, "#,##0");
                 }
             }
@@ -435,10 +435,10 @@ namespace H1210MT
             
             decimal decUriWithTax;
 
-            decimal infTaxRate;
+            decimal decTaxRate;
 
             decUriWoTax = new decimal(Conversion.Val(Strings.Replace(txt税抜売価3_2.Text, ",", "", 1, -1, CompareMethod.Binary)));
-            infTaxRate = Conversions.ToDecimal(lbl税率3_2_売価.Text.Replace(",", "").Replace("%", ""));
+            decTaxRate = Conversions.ToDecimal(lbl税率3_2_売価.Text.Replace(",", "").Replace("%", ""));
 
             gobjTax.mdecTAXOutData = new decimal(Conversion.Val(Strings.Replace(txt税抜売価3_2.Text, ",", "", 1, -1, CompareMethod.Binary)));
 
@@ -454,14 +454,14 @@ namespace H1210MT
             }
             else
             {
-                decUriWithTax = mc_objTax.GetPriceWithTax(decUriWoTax, infTaxRate, 0, gintHasuu);
+                decUriWithTax = mc_objTax.GetPriceWithTax(decUriWoTax, decTaxRate, 0, gintHasuu);
                 txt税込売価3_2.Text = Strings.Format(decUriWithTax, "#,##0");
             }
             if (txt税分類3_1_売価.Text != "0" && Math.Round(Conversion.Val(txt税抜売価3_1.Text.Replace(",", ""))) == 0 && Math.Round(Conversion.Val(txt税込売価3_1.Text.Replace(",", ""))) == 0)
             {
                 txt税抜売価3_1.Text = txt税抜売価3_2.Text;
                 decUriWoTax = new decimal(Conversion.Val(Strings.Replace(txt税抜売価3_1.Text, ",", "", 1, -1, CompareMethod.Binary)));
-                infTaxRate = Conversions.ToDecimal(lbl税率3_1_売価.Text.Replace(",", "").Replace("%", ""));
+                decTaxRate = Conversions.ToDecimal(lbl税率3_1_売価.Text.Replace(",", "").Replace("%", ""));
                 if (Conversion.Val(txt税区分売上.Text) == 2)
                 {
                     // 非課税
@@ -469,7 +469,7 @@ namespace H1210MT
                 }
                 else
                 {
-                    decUriWithTax = mc_objTax.GetPriceWithTax(decUriWoTax, infTaxRate, 0, gintHasuu);
+                    decUriWithTax = mc_objTax.GetPriceWithTax(decUriWoTax, decTaxRate, 0, gintHasuu);
                     txt税込売価3_1.Text = Strings.Format(decUriWithTax, "#,##0");
                 }
             }
@@ -487,10 +487,10 @@ namespace H1210MT
                                   
             decimal decGenWithTax;
 
-            decimal infTaxRate;
+            decimal decTaxRate;
 
             decGenWithTax = new decimal(Conversion.Val(Strings.Replace(txt税込原価3_1.Text, ",", "", 1, -1, CompareMethod.Binary)));
-            infTaxRate = Conversions.ToDecimal(lbl税率3_1_原価.Text.Replace(",", "").Replace("%", ""));
+            decTaxRate = Conversions.ToDecimal(lbl税率3_1_原価.Text.Replace(",", "").Replace("%", ""));
 
             if (Conversion.Val(Strings.Replace(txt税抜原価3_1.Text, ",", "", 1, -1, CompareMethod.Binary)) != 0)
             {
@@ -504,7 +504,7 @@ namespace H1210MT
             }
             else
             {
-                decGenWoTax = mc_objTax.GetPriceWithoutTax(decGenWithTax, infTaxRate, 2, gintHasuu);
+                decGenWoTax = mc_objTax.GetPriceWithoutTax(decGenWithTax, decTaxRate, 2, gintHasuu);
                 txt税抜原価3_1.Text = Strings.Format(decGenWoTax, "#,##0.00");
             }
         }

@@ -173,10 +173,10 @@ namespace H1210MT
 
             decimal decGenWithTax;
 
-            decimal infTaxRate;
+            decimal decTaxRate;
 
             decGenWoTax = new decimal(Conversion.Val(Strings.Replace(txt税抜原価3_1.Text, ",", "", 1, -1, CompareMethod.Binary)));
-            infTaxRate = Conversions.ToDecimal(lbl税率3_1_原価.Text.Replace(",", "").Replace("%", ""));
+            decTaxRate = Conversions.ToDecimal(lbl税率3_1_原価.Text.Replace(",", "").Replace("%", ""));
 
             if (Conversion.Val(Strings.Replace(txt税込原価3_1.Text, ",", "", 1, -1, CompareMethod.Binary)) != 0)
             {
@@ -190,7 +190,7 @@ namespace H1210MT
             }
             else
             {
-                decGenWithTax = mc_objTax.GetPriceWithTax(decGenWoTax, infTaxRate, 2, ModH1210MT_Main.gintHasuu);
+                decGenWithTax = mc_objTax.GetPriceWithTax(decGenWoTax, decTaxRate, 2, ModH1210MT_Main.gintHasuu);
                 txt税込原価3_1.Text = Strings.Format(decGenWithTax, "#,##0.00");
             }
         }

@@ -61,7 +61,7 @@ namespace H1210MT
             bool ret = false;
 
             var shell = new System.Diagnostics.Process();
-            shell.StartInfo.FileName = String.Format("FrmTagPrint.exe");
+            shell.StartInfo.FileName = "FrmTagPrint.exe";
             shell.StartInfo.Arguments = string.Join(" ", args);
             shell.EnableRaisingEvents = true;
             // 終了通知は画面のスレッドで受ける
@@ -83,7 +83,6 @@ namespace H1210MT
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var exception = ex;
                 MessageBox.Show("ラベル印刷が実行できません。実行をキャンセルします。", "確認");
                 ProjectData.ClearProjectError();
             }
@@ -466,8 +465,7 @@ namespace H1210MT
             clsDf.mbln有効[56] = false;
 
 
-            int intSyohn = ModH1210MT_Main.gintSyohn_H_Sel;
-            if (intSyohn == 1)
+            if (ModH1210MT_Main.gintSyohn_H_Sel == 1)
             {
                 clsDf.mbln有効[100] = false;
                 clsDf.mbln有効[101] = false;
@@ -518,8 +516,7 @@ namespace H1210MT
             clsDf.mbln有効[56] = false;
 
 
-            int intSyohn = ModH1210MT_Main.gintSyohn_H_Sel;
-            if (intSyohn == 1)
+            if (ModH1210MT_Main.gintSyohn_H_Sel == 1)
             {
                 clsDf.mbln有効[100] = false;
                 clsDf.mbln有効[101] = false;

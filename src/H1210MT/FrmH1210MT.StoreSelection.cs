@@ -23,9 +23,7 @@ namespace H1210MT
     			int num = 2;
     			Frm店舗選択.mFrm店舗選択 frm店舗選択 = ModH1210MT_Main.gobj店舗選択;
     			if (frm店舗選択.mintTenpo_Max != 0) {
-    				int num2 = 0;
-    				int num3 = frm店舗選択.mintTenpo_Max - 1;
-    				for (int i = num2; i <= num3; i++) {
+    				for (int i = 0; i <= frm店舗選択.mintTenpo_Max - 1; i++) {
     					if (frm店舗選択.mudtTENPO_SET[i].intCd != ModH1210MT_Main.gintTENPO && frm店舗選択.mudtTENPO_SET[i].blnTSEL) {
     						ModH1210MT_Main.gudtTenpo = (ModH1210MT_Main.TENPO[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(ModH1210MT_Main.gudtTenpo, new ModH1210MT_Main.TENPO[num + 1]);
     						ModH1210MT_Main.gudtTenpo[num].intT_CD = frm店舗選択.mudtTENPO_SET[i].intCd;

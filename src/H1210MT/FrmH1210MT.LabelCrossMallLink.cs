@@ -201,7 +201,7 @@ namespace H1210MT
             ModH1210MT_Main.gdtbCrssMall.Columns.Add("TAX", typeof(int)).DefaultValue = 0;
         }
 
-        private void SubgdtbcrssMall_ADD(int intUpDate, int intTAX)
+        private void SubgdtbCrssMall_ADD(int intUpDate, int intTAX)
         {
             DataRow MyRow;
 
@@ -258,7 +258,7 @@ namespace H1210MT
         private bool FncTANAKAN_Up_Go()
         {
             int intMax;
-            bool FncTANAKAN_Up_Main = true;
+            bool FncTANAKAN_Up_Go = true;
             DataRow row;
 
             intMax = ModH1210MT_Main.gdtbCrssMall.Rows.Count;
@@ -282,11 +282,11 @@ namespace H1210MT
             }
 
             clsDf.gintMax = intMax;
-            FncTANAKAN_Up_Main = clsDf.FncTANAKAN_Insert配列();
+            FncTANAKAN_Up_Go = clsDf.FncTANAKAN_Insert配列();
 
             clsDf = null;
 
-            return FncTANAKAN_Up_Main;
+            return FncTANAKAN_Up_Go;
         }
 
 
@@ -296,7 +296,7 @@ namespace H1210MT
 		public bool FncDB_Link_Main()
         {
             bool FncDB_Link_Main = true;
-            bool blnLink_Exit, blnH_Link_Exit;
+            bool blnLink_Exist, blnH_Link_Exist;
             string strSyohnName;
 
             strSyohnName = Fncバイトカット(ModH1210MT_Main.gobjSyohn.mudtSYOHN[0].mstrNM, 20);
@@ -307,18 +307,18 @@ namespace H1210MT
             clsDf.mintTenpo = ModH1210MT_Main.gintTENPO;
             clsDf.mlngCd = ModH1210MT_Main.glngJAN;
 
-            blnLink_Exit = clsDf.FncSyohn_Check_Link();
+            blnLink_Exist = clsDf.FncSyohn_Check_Link();
 
             switch (mint処理区分)
             {
                 case 1:
-                    if (!blnLink_Exit)
+                    if (!blnLink_Exist)
                     {
                         FncDB_Link_Main = Fnc新規処理_Link();
                     }
                     break;
                 case 2:
-                    if (!blnLink_Exit)
+                    if (!blnLink_Exist)
                     {
                         FncDB_Link_Main = Fnc新規処理_Link();
                     }
@@ -328,7 +328,7 @@ namespace H1210MT
                     }
                     break;
                 case 3:
-                    if (blnLink_Exit)
+                    if (blnLink_Exist)
                     {
                         FncDB_Link_Main = Fnc削除処理_Link();
                     }
@@ -344,11 +344,11 @@ namespace H1210MT
                 clsDfH.mstrLink = ModH1210MT_Main.gstrDB_Link;
                 clsDfH.mintTenpo = ModH1210MT_Main.gintTENPO;
                 clsDfH.mlngCd = ModH1210MT_Main.glngJAN;
-                blnH_Link_Exit = clsDfH.FncSyohnH_Check_Link();
+                blnH_Link_Exist = clsDfH.FncSyohnH_Check_Link();
                 switch (mint処理区分)
                 {
                     case 1:
-                        if (!blnH_Link_Exit)
+                        if (!blnH_Link_Exist)
                         {
                             clsDfH.mudtSYOHN_H[0].mintZHADATE = 0;
                             if (clsDfH.FncSyohnH_Insert_Link_Main())
@@ -361,7 +361,7 @@ namespace H1210MT
                         }
                         break;
                     case 2:
-                        if (!blnH_Link_Exit)
+                        if (!blnH_Link_Exist)
                         {
                             clsDfH.mudtSYOHN_H[0].mintZHADATE = 0;
                             if (clsDfH.FncSyohnH_Insert_Link_Main())
@@ -384,7 +384,7 @@ namespace H1210MT
                         }
                         break;
                     case 3:
-                        if (blnH_Link_Exit)
+                        if (blnH_Link_Exist)
                         {
                             if (clsDfH.FncSyohnH_Delete_Link())
                             {

@@ -314,7 +314,7 @@ namespace H1210MT
                 }
                 if (blnOK && ModH1210MT_Main.gintCRSSMALL_Go == 1)
                 {
-                    SubgdtbcrssMall_ADD(mint処理区分, FncInt(this.txt税区分売上));
+                    SubgdtbCrssMall_ADD(mint処理区分, FncInt(this.txt税区分売上));
                 }
             }
             if (blnOK && ModH1210MT_Main.gintTab売価制御 == 1)
